@@ -9,8 +9,8 @@ namespace Linear.BitSetControl
 		private Byte mask;
 
 		/// <summary>
-		/// Colours are set only here, so they do not follow later changes to Value until Mask is
-		/// set again.
+		/// Colours are set only here: an edited (masked) bit is yellow, and an unmasked bit has its
+		/// unedited colour whether it is set or not.
 		/// </summary>
 		public Byte Mask
 		{
@@ -34,6 +34,7 @@ namespace Linear.BitSetControl
 					}
 					else
 					{
+						checkboxes[i].BackColor										= Color.PowderBlue;
 						if (checkboxes[i].Checked)
 						{
 							checkboxes[i].FlatAppearance.CheckedBackColor			= Color.FromArgb(200, 245, 185);
@@ -42,7 +43,6 @@ namespace Linear.BitSetControl
 						}
 						else
 						{
-							checkboxes[i].BackColor									= Color.PowderBlue;
 							checkboxes[i].FlatAppearance.MouseDownBackColor			= Color.Gray;
 							checkboxes[i].FlatAppearance.MouseOverBackColor			= Color.LightSkyBlue;
 						}

@@ -57,10 +57,11 @@ namespace Linear.LEDControl
                 // The result is (temp2-temp1)/temp2, which makes temp3 equal to
                 // (temp2-temp1)*frac, the step from the low value to the high one.
                 var tempd = (temp2 - temp1) / temp2;
-                // This writes back into H, so H is left scaled by 6 and a second call on the same
-                // instance gives a different colour.
-                var sextant = (int) (this.H *= 6.0d);
-                var frac = this.H - sextant;
+                // The hue is scaled by 6 in a local, so H is left as it was and a second call on
+                // the same instance gives the same colour.
+                var hue6 = this.H * 6.0d;
+                var sextant = (int) hue6;
+                var frac = hue6 - sextant;
                 var temp3 = temp2 * tempd * frac;
                 var t2 = temp1 + temp3;
                 var t3 = temp2 - temp3;
