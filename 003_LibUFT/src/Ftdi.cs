@@ -6,7 +6,7 @@ using System.Globalization;
 
 namespace LibUFT
 {
-	public enum ControllerType {None,Unknown,DC590,DC718,DC890,RS232};
+	public enum ControllerType {None,Unknown,DC590,DC718,DC890,RS232,Both};
 	
 	public class Ftdi
 	{
@@ -118,9 +118,11 @@ namespace LibUFT
 		/// Find next controller connected to computer. If type!=null, gets next controller of that type
 		/// </summary>
 		/// <param name="index">Controller index - next index for controller of specified type</param>
+		/// <param name="type">Both stands for either controller described "USB SERIAL CONTROLLER", the DC590 or the DC718</param>
 		/// <returns>True if a controller of the specified type was found</returns>
 		public static bool FindController(ref int index, ControllerType type, out string id, out string serialNum)
 		{
+			if (type == ControllerType.Both) { return FindController(ref index, new ControllerType[] { ControllerType.DC590, ControllerType.DC718 }, out id, out serialNum) != ControllerType.None; }
 			return FindController(ref index, new ControllerType[] { type }, out id, out serialNum)==type;
 		}
 
@@ -140,8 +142,8 @@ namespace LibUFT
 			if (status != 0 || n == 0) {
 				return ControllerType.None;
 			}
-			// The search starts at index, but index is not written back here.
-			for (int i=index; i<n; ++i) {
+			// The search starts at index, and index is left at the controller found.
+			for (int i=index; i<n; index = ++i) {
 				IntPtr pi = new IntPtr(i);
 				// we look for either a DC590,DC718,DC890 controller or OBDEREN Onboard Rs232 device
 				StringBuilder idb = new StringBuilder(MAXID);
