@@ -1,0 +1,27 @@
+namespace ZALVOZA.Properties
+{
+    /// <summary>
+    /// Typed access to the images in Resources.resx.
+    /// </summary>
+    internal class Resources
+    {
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        internal static global::System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (resourceMan == null)
+                {
+                    resourceMan = new global::System.Resources.ResourceManager("ZALVOZA.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap LinearLogoTransparent
+        {
+            get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("LinearLogoTransparent"); }
+        }
+    }
+}
