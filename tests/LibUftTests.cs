@@ -42,6 +42,7 @@ namespace Tests
 
 			index = 0;
 			Assert.False(Ftdi.FindController(ref index, ControllerType.DC890, out id, out none));
+			Assert.Equal(2, index);
 			index = 0;
 			Assert.Equal(ControllerType.DC590, Ftdi.FindController(ref index, new[] { ControllerType.DC718, ControllerType.DC590 }, out id, out none));
 

@@ -142,7 +142,8 @@ namespace LibUFT
 			if (status != 0 || n == 0) {
 				return ControllerType.None;
 			}
-			// The search starts at index, and index is left at the controller found.
+			// The search starts at index, and index is left at the controller found (past the
+			// last one when none is).
 			for (int i=index; i<n; index = ++i) {
 				IntPtr pi = new IntPtr(i);
 				// we look for either a DC590,DC718,DC890 controller or OBDEREN Onboard Rs232 device
