@@ -920,7 +920,15 @@ namespace Linear.ZALVOZA
             // The help file is expected next to the executable.
             string path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             string fn = Path.Combine(path, "HelpContents.htm");
-            Process.Start(fn);
+            try
+            {
+                Process.Start(fn);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Mono on Linux does not hand a document to the desktop's opener, so it is done here.
+                Process.Start("xdg-open", fn);
+            }
         }
     }
 }

@@ -45,6 +45,9 @@ namespace Linear.ZALVOZA
             discardButton.Click += discardButton_Click;
             Controls.Add(writeButton);
             Controls.Add(discardButton);
+            // The controls' contents scale with the message box font, so they are scaled to fit it.
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
         }
 
         private void discardButton_Click(object sender, EventArgs e)

@@ -18,6 +18,7 @@ namespace ControlsDemo
 			Application.EnableVisualStyles();
 			Form form = new Form();
 			form.Text = "Linear controls";
+			form.Font = SystemFonts.MessageBoxFont;
 			form.ClientSize = new Size(440, 200);
 
 			BitSetControl bitSet = new BitSetControl();
@@ -47,6 +48,9 @@ namespace ControlsDemo
 			labelToggle.SetBounds(110, 144, 150, 25);
 
 			form.Controls.AddRange(new Control[] { bitSet, bitSet4, display, led, toggle, labelToggle });
+			// The controls' contents scale with the message box font, so they are scaled to fit it.
+			form.AutoScaleDimensions = new SizeF(6F, 13F);
+			form.AutoScaleMode = AutoScaleMode.Font;
 			Application.Run(form);
 		}
 	}
