@@ -12,8 +12,6 @@ namespace Tests
 	/// </summary>
 	public class ControlTests
 	{
-		static CheckBox Bit(Control c, int bit) { return Ui.Get<CheckBox>(c, "bit" + bit + "Check"); }
-
 		[Fact]
 		public void BitSetControlReportsHexAndBitEdits()
 		{
@@ -22,7 +20,7 @@ namespace Tests
 			c.ValueChanged += (s, e) => events.Add(e);
 			using (Ui.Show(c)) {
 				Ui.Type(Ui.Get<TextBox>(c, "hexText"), "A5");
-				Ui.Click(Bit(c, 1));
+				Ui.Click(Ui.Bit(c, 1));
 				Assert.Equal(0xA7, c.Value);
 				Assert.Equal(new[] { 0xA5, 0xA7 }, events.ConvertAll(e => (int)e.Value));
 				Assert.Equal(new[] { 0x00, 0xA5 }, events.ConvertAll(e => (int)e.OldValue));
@@ -30,12 +28,12 @@ namespace Tests
 
 				c.Value = 0x05;
 				c.NBits = 4;
-				Assert.False(Bit(c, 4).Enabled);
+				Assert.False(Ui.Bit(c, 4).Enabled);
 				Ui.Type(Ui.Get<TextBox>(c, "hexText"), "1F");
 				Assert.Equal(0x05, c.Value);
 
 				c.ReadOnly = true;
-				Ui.Click(Bit(c, 1));
+				Ui.Click(Ui.Bit(c, 1));
 				Assert.Equal(0x05, c.Value);
 			}
 		}
@@ -47,8 +45,8 @@ namespace Tests
 			using (Ui.Show(c)) {
 				c.Value = 0x0C;
 				Assert.Equal(0, c.Mask);
-				Ui.Click(Bit(c, 0));
-				Ui.Click(Bit(c, 3));
+				Ui.Click(Ui.Bit(c, 0));
+				Ui.Click(Ui.Bit(c, 3));
 				Assert.Equal(0x09, c.Mask);
 				Assert.Equal(0x05, c.Value);
 
@@ -61,8 +59,8 @@ namespace Tests
 
 				// once the mask is cleared, a set bit looks like an unedited one
 				c.Mask = 0;
-				Assert.Equal(Color.PowderBlue, Bit(c, 0).BackColor);
-				Assert.Equal(Color.PowderBlue, Bit(c, 2).BackColor);
+				Assert.Equal(Color.PowderBlue, Ui.Bit(c, 0).BackColor);
+				Assert.Equal(Color.PowderBlue, Ui.Bit(c, 2).BackColor);
 			}
 		}
 
@@ -82,7 +80,7 @@ namespace Tests
 				d.Value = 0x3A;
 				Assert.Equal(0x0A, d.Value);
 				Assert.Equal("10", Ui.Get<TextBox>(d, "decText").Text);
-				Assert.True(Bit(d, 3).Checked);
+				Assert.True(Ui.Bit(d, 3).Checked);
 			}
 		}
 

@@ -36,6 +36,9 @@ namespace Tests
 			throw new ArgumentException(method);
 		}
 
+		/// <summary>The button of one bit of a bit-set control.</summary>
+		public static CheckBox Bit(Control c, int bit) { return Get<CheckBox>(c, "bit" + bit + "Check"); }
+
 		/// <summary>A mouse click: OnMouseClick, then OnClick, as the control gets them.</summary>
 		public static void Click(Control c)
 		{

@@ -146,7 +146,7 @@ namespace Tests
 			Assert.Equal(0x10, reg13.Value);
 			Assert.Equal("0xD[7:0]", reg13.Title);
 
-			Ui.Click(Ui.Get<CheckBox>(reg13, "bit0Check"));
+			Ui.Click(Ui.Bit(reg13, 0));
 			Set(13, 0x12);
 			Assert.Equal(0x13, reg13.Value);
 			Assert.Equal(0x01, reg13.Mask);
@@ -154,7 +154,7 @@ namespace Tests
 			Assert.Equal(0x13, device.ReadAddress(13));
 			Assert.Equal(0, reg13.Mask);
 
-			Ui.Click(Ui.Get<CheckBox>(reg13, "bit2Check"));
+			Ui.Click(Ui.Bit(reg13, 2));
 			Assert.Equal(0x17, reg13.Value);
 			Ui.Click(map.discardButton);
 			Assert.Equal(0x13, reg13.Value);

@@ -168,9 +168,10 @@ FT_STATUS FT_Open(DWORD index, void **handle)
 
 FT_STATUS FT_OpenEx(const char *serial, DWORD flags, void **handle)
 {
-	for (DWORD i = 0; i < deviceCount(); i++) {
-		if ((flags & FT_OPEN_BY_SERIAL_NUMBER) && strcmp(device(i)->serial, serial) == 0) {
-			*handle = device(i);
+	struct dc590 *d;
+	for (DWORD i = 0; (flags & FT_OPEN_BY_SERIAL_NUMBER) && (d = device(i)); i++) {
+		if (strcmp(d->serial, serial) == 0) {
+			*handle = d;
 			return FT_OK;
 		}
 	}
