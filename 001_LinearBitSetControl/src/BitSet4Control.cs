@@ -81,9 +81,13 @@ namespace Linear.BitSetControl {
 
       set {
         // Reported as Internal; values above decUpdown.Maximum are refused by NumericUpDown and
-        // never reach this control's event.
+        // never reach this control's event. Either way the next user change is reported as Dec.
         source = ChangeSource.Internal;
-        decUpdown.Value = value;
+        try {
+          decUpdown.Value = value;
+        } finally {
+          source = ChangeSource.Dec;
+        }
       }
     }
 

@@ -438,6 +438,7 @@ namespace Linear.BitSetControl
         }
 		private ChangeSource source = ChangeSource.Dec;
 		private int nBits = 8;
+		private Font boldFont, regularFont;
 		public BitSetControl()
 		{
 			this.Font = System.Drawing.SystemFonts.MessageBoxFont;
@@ -481,8 +482,14 @@ namespace Linear.BitSetControl
 			set 
 			{
 				source = ChangeSource.Internal;
-				decUpdown.Value = value; 
-				source = ChangeSource.Dec;
+				try
+				{
+					decUpdown.Value = value; 
+				}
+				finally
+				{
+					source = ChangeSource.Dec;
+				}
 			}
 		}
 		public string Title
@@ -533,13 +540,20 @@ namespace Linear.BitSetControl
 						checkboxes[i].Enabled = false;
 				}
 
-                System.Drawing.Font boldFont = new Font(checkboxes[0].Font, System.Drawing.FontStyle.Bold);
-                System.Drawing.Font regularFont = new Font(checkboxes[0].Font, System.Drawing.FontStyle.Regular);
+                System.Drawing.Font oldBoldFont = boldFont, oldRegularFont = regularFont;
+                boldFont = new Font(checkboxes[0].Font, System.Drawing.FontStyle.Bold);
+                regularFont = new Font(checkboxes[0].Font, System.Drawing.FontStyle.Regular);
 
 				for(int i = 0;i < nBits;i++)
 					checkboxes[i].Font = boldFont;
 				for(int i = nBits;i < 8;i++)
 					checkboxes[i].Font = regularFont;
+				// the fonts of an earlier set are no longer on any bit
+				if (oldBoldFont != null)
+				{
+					oldBoldFont.Dispose();
+					oldRegularFont.Dispose();
+				}
 
 				decUpdown.Maximum = (1 << nBits)-1;
 			}
