@@ -69,13 +69,20 @@ namespace Tests
 		{
 			BitSet4Control c = new BitSet4Control();
 			Bit4Display d = new Bit4Display();
-			c.ValueChanged += (s, e) => d.Value = e.Value;
+			ChangeSource source = ChangeSource.Internal;
+			c.ValueChanged += (s, e) => { d.Value = e.Value; source = e.Source; };
 			using (Ui.Show(c, d)) {
 				Ui.Type(Ui.Get<TextBox>(c, "hexText"), "C");
 				Assert.Equal(0x0C, d.Value);
 				Ui.Type(Ui.Get<TextBox>(c, "hexText"), "1A");
 				Assert.Equal(0x0C, c.Value);
 				Assert.Equal("C", Ui.Get<TextBox>(c, "hexText").Text);
+
+				// a set that changes nothing, or is refused, leaves the next spin reported as Dec
+				c.Value = c.Value;
+				Assert.Throws<System.ArgumentOutOfRangeException>(() => c.Value = 16);
+				Ui.Get<NumericUpDown>(c, "decUpdown").UpButton();
+				Assert.Equal(ChangeSource.Dec, source);
 
 				d.Value = 0x3A;
 				Assert.Equal(0x0A, d.Value);
@@ -91,7 +98,9 @@ namespace Tests
 			led.AddColorValue(Color.Red);
 			led.AddColorValue(Color.Yellow);
 			led.AddColorValue(Color.Blue);
-			using (Ui.Show(led)) {
+			LEDButton plain = new LEDButton();
+			LabelLEDButton labelled = new LabelLEDButton();
+			using (Ui.Show(led, plain, labelled)) {
 				Ui.Click(led);
 				Assert.Equal(1, led.CurrentColorValue);
 				Ui.Click(led);
@@ -101,20 +110,38 @@ namespace Tests
 				led.IncrementColorValue = false;
 				Ui.Click(led);
 				Assert.Equal(0, led.CurrentColorValue);
+
+				// a new default colour shows at once on an LED with no colour values
+				int paints = 0;
+				plain.Paint += (s, e) => paints++;
+				Ui.Pump(100);
+				paints = 0;
+				plain.DefaultColor = Color.Red;
+				Ui.Pump(100);
+				Assert.NotEqual(0, paints);
 			}
+			// closing the form disposes its LEDs
+			Assert.True(led.IsDisposed);
+			Assert.True(labelled.IsDisposed);
 		}
 
 		[Fact]
 		public void LEDToggleDimsItsColourWhenOff()
 		{
 			LEDToggle toggle = new LEDToggle();
-			using (Ui.Show(toggle)) {
+			LabelLEDToggle labelled = new LabelLEDToggle();
+			using (Ui.Show(toggle, labelled)) {
 				toggle.Color = Color.Red;
 				List<Color> colours = Ui.Get<List<Color>>(toggle, "colorValues");
 				Assert.Equal(new[] { Color.FromArgb(153, 102, 102).ToArgb(), Color.Red.ToArgb() }, colours.ConvertAll(c => c.ToArgb()));
 				toggle.Value = true;
 				Assert.Equal(1, toggle.CurrentColorValue);
+				// a click turns it off, and its colour follows
+				Ui.Click(toggle);
+				Assert.False(toggle.Value);
+				Assert.Equal(0, toggle.CurrentColorValue);
 			}
+			Assert.True(labelled.IsDisposed);
 
 			// converting the same colour twice gives the same colour
 			ColorHSL hsl = ColorHSL.FromRGB(Color.Orange);

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 
 namespace Linear.LEDControl
@@ -108,14 +109,14 @@ namespace Linear.LEDControl
                 }
             }
 
-            // Values are truncated rather than rounded, so 0.999 becomes 254 and not 255.
-            var a = (byte) (this.A * 255.0d);
+            // Values are rounded, so 254.999 becomes 255 and not 254.
+            var a = (byte) Math.Round(this.A * 255.0d);
             r *= 255.0d;
             g *= 255.0d;
             b *= 255.0d;
 
             // convert the RGB values to a color object to return
-            return Color.FromArgb(a, (int) (byte) r, (int) (byte) g, (int) (byte) b);
+            return Color.FromArgb(a, (int) (byte) Math.Round(r), (int) (byte) Math.Round(g), (int) (byte) Math.Round(b));
         }
         #endregion
     }

@@ -114,6 +114,7 @@ namespace Linear.LEDControl
                 if (this.colorValues == null || this.colorValues.Count == 0)
 				{
                     this.calcColors(this.defaultColor);
+                    this.Invalidate();
                 }
             }
         }
@@ -135,9 +136,10 @@ namespace Linear.LEDControl
             set
 			{
                 this.readOnly = value;
-                // Any pushed look left over is reset, because mouse handling stops while the
-                // button is read-only.
+                // Any pushed or hover look left over is reset, because mouse handling stops while
+                // the button is read-only.
                 this.state = ButtonState.Normal;
+                this.hover = false;
                 this.Invalidate();
             }
         }
@@ -155,6 +157,8 @@ namespace Linear.LEDControl
 		{
             var retval = this.colorValues.Count;
             this.colorValues.Add(color);
+            // The colour at the current index shows as soon as it exists.
+            if (retval == this.currentColorValue) this.CurrentColorValue = retval;
             return retval;
         }
 
@@ -167,6 +171,7 @@ namespace Linear.LEDControl
             // With the list emptied, the light goes back to the default colour. currentColorValue
             // is left as it was.
             this.calcColors(this.defaultColor);
+            this.Invalidate();
         }
 
         /// <summary>
@@ -207,8 +212,8 @@ namespace Linear.LEDControl
         /// </param>
         protected override void Dispose(bool disposing)
 		{
-            // The GDI+ objects are released only on explicit disposal, and the base Dispose is not
-            // called.
+            // The GDI+ objects are released only on explicit disposal; the base Dispose releases
+            // the window.
             if (this.isDisposed) return;
             if (disposing)
 			{
@@ -218,6 +223,7 @@ namespace Linear.LEDControl
             }
 
             this.isDisposed = true;
+            base.Dispose(disposing);
         }
 
         /// <summary>

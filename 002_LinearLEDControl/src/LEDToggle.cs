@@ -63,9 +63,8 @@ namespace Linear.LEDControl
 
         protected override void OnClick(EventArgs e)
         {
-            // Only the flag is flipped here; the displayed colour is not updated until Value is
-            // set.
-            this.val = !this.val;
+            // Flipped through Value, so the displayed colour follows.
+            this.Value = !this.val;
             base.OnClick(e);
         }
     }

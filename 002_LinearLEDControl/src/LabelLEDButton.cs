@@ -45,8 +45,7 @@ namespace Linear.LEDControl
         /// </summary>
         ~LabelLEDButton()
         {
-            // Finalizer path: managed members are not touched here, so only the disposed flag is
-            // set.
+            // Finalizer path: managed members are not touched here.
             this.Dispose(false);
         }
 
@@ -180,8 +179,8 @@ namespace Linear.LEDControl
         /// </param>
         protected override void Dispose(bool disposing)
         {
-            // Repeated calls do nothing; only the inner button is disposed, and the base Dispose
-            // is not called.
+            // Repeated calls do nothing; the inner button is disposed, then the base Dispose
+            // releases the rest.
             if (this.isDisposed) return;
             if (disposing)
             {
@@ -189,6 +188,7 @@ namespace Linear.LEDControl
             }
 
             this.isDisposed = true;
+            base.Dispose(disposing);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace Linear.LEDControl
             this.led.FlatAppearance.MouseDownBackColor = Color.Transparent;
             this.led.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.led.FlatStyle = FlatStyle.Flat;
-            this.led.IncrementColorValue = true;
+            this.led.IncrementColorValue = false;
             this.led.Location = new Point(0, 0);
             this.led.Name = "led";
             this.led.ReadOnly = false;
@@ -84,8 +84,8 @@ namespace Linear.LEDControl
 
         protected override void Dispose(bool disposing)
         {
-            // Repeated calls do nothing; only the inner toggle is disposed, and the base Dispose
-            // is not called.
+            // Repeated calls do nothing; the inner toggle is disposed, then the base Dispose
+            // releases the rest.
             if (this.isDisposed) return;
             if (disposing)
             {
@@ -93,6 +93,7 @@ namespace Linear.LEDControl
             }
 
             this.isDisposed = true;
+            base.Dispose(disposing);
         }
 
         public event EventHandler Click

@@ -41,7 +41,6 @@ namespace ControlsDemo
 			LEDToggle toggle = new LEDToggle();
 			toggle.Color = Color.DodgerBlue;
 			toggle.SetBounds(60, 140, 32, 32);
-			toggle.Click += delegate { toggle.Value = !toggle.Value; };
 			LabelLEDToggle labelToggle = new LabelLEDToggle();
 			labelToggle.Title = "LabelLEDToggle";
 			labelToggle.Value = true;
