@@ -443,12 +443,14 @@ namespace LibUFT
 			
 			// build up the message that will be sent to the FTDI device (to request the ID string)
 			byte[] messageBuffer = {(byte)(useBigI ? 'I' : 'i'), 10}; 	// returns the 'hello' message and ID
-			ftdi.Write(messageBuffer);
-        
-			long responseLength = ftdi.Read(responseBuffer); // gets the response (ID)
-
-			// close the opened FTDI device
-			FT_Close(ftdi.handle);
+			long responseLength;
+			try {
+				ftdi.Write(messageBuffer);
+				responseLength = ftdi.Read(responseBuffer); // gets the response (ID)
+			} finally {
+				// close the opened FTDI device, also when the write or read failed
+				FT_Close(ftdi.handle);
+			}
 
 			// if the response wasn't 50 characters, it wasn't a valid response
 			if (responseLength != MAXID) {
@@ -475,7 +477,12 @@ namespace LibUFT
 		{
 			Ftdi ftdi = Open(serialNum,100,50);
 			if (ftdi == null) { return false; }
-			ftdi.Flush();
+			try {
+				ftdi.Flush();
+			} catch (HardwareException) {
+				FT_Close(ftdi.handle);
+				throw;
+			}
 			IntPtr h = ftdi.handle;
 			// A 300 ms read timeout gives the controller time to answer ^P during the reset.
 			FT_SetTimeouts(h,300,50);
