@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
 using System.Reflection;
@@ -74,6 +76,23 @@ namespace Tests
 				Application.DoEvents();
 				System.Threading.Thread.Sleep(5);
 			}
+		}
+
+		/// <summary>
+		/// Closes each message box as soon as it shows and keeps its text, until disposed.
+		/// </summary>
+		public static Timer CloseMessageBoxes(List<string> texts)
+		{
+			Type box = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+			Timer t = new Timer { Interval = 20 };
+			t.Tick += (s, e) => {
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == box && f.Visible).ToArray()) {
+					texts.Add(Get<string>(f, "msgbox_text"));
+					f.Close();
+				}
+			};
+			t.Start();
+			return t;
 		}
 
 		public static Form Show(params Control[] controls)

@@ -6,7 +6,8 @@
  * FTD2XX_STUB_DEVICES  number of DC590s plugged in (default 1; 0 for none)
  * FTD2XX_STUB_DEMO_ID  the demo board's EEPROM ID (default: the board ZALVOZA expects;
  *                      empty for no demo board)
- * Both are read when they matter, so a test may change them between calls.
+ * Both are read when they matter, so a test may change them between calls; a DC590 that
+ * FTD2XX_STUB_DEVICES no longer counts is unplugged, and reads and writes on it fail.
  */
 #include <stdint.h>
 #include <stdio.h>
@@ -19,6 +20,7 @@ typedef uint32_t DWORD;
 #define FT_OK 0
 #define FT_INVALID_HANDLE 1
 #define FT_DEVICE_NOT_FOUND 2
+#define FT_IO_ERROR 4
 #define FT_LIST_NUMBER_ONLY 0x80000000u
 #define FT_LIST_BY_INDEX 0x40000000u
 #define FT_OPEN_BY_SERIAL_NUMBER 1
@@ -57,6 +59,11 @@ static struct dc590 *device(DWORD i)
 	if (i >= deviceCount()) return NULL;
 	snprintf(devices[i].serial, sizeof devices[i].serial, "DC590%03u", (i + 1) % 1000);
 	return &devices[i];
+}
+
+static int plugged(struct dc590 *d)
+{
+	return d - devices < (long)deviceCount();
 }
 
 static void answer(struct dc590 *d, const void *p, size_t n)
@@ -187,6 +194,7 @@ FT_STATUS FT_SetFlowControl(void *h, unsigned short flow, unsigned char xon, uns
 FT_STATUS FT_Write(void *h, const unsigned char *buf, DWORD n, DWORD *written)
 {
 	if (!h) return FT_INVALID_HANDLE;
+	if (!plugged(h)) return FT_IO_ERROR;
 	for (DWORD i = 0; i < n; i++) feed(h, buf[i]);
 	*written = n;
 	return FT_OK;
@@ -197,6 +205,7 @@ FT_STATUS FT_Read(void *h, unsigned char *buf, DWORD n, DWORD *got)
 {
 	struct dc590 *d = h;
 	if (!d) return FT_INVALID_HANDLE;
+	if (!plugged(d)) return FT_IO_ERROR;
 	if (n > d->rxlen) n = (DWORD)d->rxlen;
 	memcpy(buf, d->rx, n);
 	memmove(d->rx, d->rx + n, d->rxlen - n);
