@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using Linear.BitSetControl;
 using Linear.LEDControl;
@@ -42,10 +44,30 @@ namespace Tests
 		/// <summary>Clicks the light of an LED with a caption.</summary>
 		void ClickLED(string name) { Ui.Click(Ui.Get<LEDButton>(W<AlertLED>(name), "led")); }
 
+		/// <summary>The colour an LED with a caption shows.</summary>
+		Color Shown(string name) { return Ui.Get<Color>(Ui.Get<LEDButton>(W<AlertLED>(name), "led"), "normalColor"); }
+
 		void Set(int reg, byte value)
 		{
 			device.WriteAddress(reg, value);
 			Ui.Pump(200);
+		}
+
+		/// <summary>
+		/// Unplugs the DC590 and does what the user does: a dialog says the exchange failed
+		/// (Error 5), and the window stays disconnected without polling.
+		/// </summary>
+		void FailsAndDisconnects(Action userAction)
+		{
+			List<string> dialogs = new List<string>();
+			using (Ui.CloseMessageBoxes(dialogs)) {
+				Ui.Bench("FTD2XX_STUB_DEVICES", "0");
+				userAction();
+				Ui.Pump(300);
+			}
+			Assert.EndsWith("(Error 5)", dialogs[0]);
+			Assert.Equal("Connect", W<Button>("connectButton").Text);
+			Assert.False(W<Timer>("timer").Enabled);
 		}
 
 		[Fact]
@@ -56,7 +78,7 @@ namespace Tests
 			Assert.Equal(AlertLED.AlertState.EventOK, W<AlertLED>("connectedLEDButton").State);
 			ToolTip tips = W<ToolTip>("toolTip");
 			Assert.Equal("0x1[1]: Mask or unmask Cable Sense Events", tips.GetToolTip(W<CheckBox>("enableCableSenseEventsCheck")));
-			Assert.Equal("0xC[7:4]", tips.GetToolTip(W<ComboBox>("ocTimerCombo")));
+			Assert.Equal("0xC[7:4]: L+ Overcurrent Timer Control (Ports 1 to 4)", tips.GetToolTip(W<ComboBox>("ocTimerCombo")));
 
 			// cable sense enabled, port 1 cable sense event
 			Set(1, 0x02);
@@ -78,10 +100,12 @@ namespace Tests
 			Set(10, 0x20);
 			Assert.Equal(2, W<ComboBox>("p3NsfCombo").SelectedIndex);
 
-			// an enabled supply fault outranks the OK event
-			Set(1, 0x42);
-			Set(2, 0x02);
+			// an enabled supply fault outranks the OK event; a thermal warning shows apart from it
+			Set(1, 0xC2);
+			Set(2, 0x42);
 			Assert.Equal(AlertLED.AlertState.EventFault, W<AlertLED>("showAlertsLED").State);
+			Assert.Equal(AlertLED.AlertState.EventWarning, W<AlertLED>("otWarningLED").State);
+			Assert.NotEqual(Shown("vddOvEventLED"), Shown("otWarningLED"));
 
 			W<TabControl>("mainTabber").SelectedIndex = 2;
 			ClickLED("showAlertsLED");
@@ -100,6 +124,7 @@ namespace Tests
 			Assert.Equal(0x0C, device.ReadAddress(10));
 			W<ComboBox>("ocTimerCombo").SelectedIndex = 5;
 			Assert.Equal(0x50, device.ReadAddress(12));
+			FailsAndDisconnects(() => Ui.Click(W<CheckBox>("enableTempEventsCheck")));
 		}
 
 		[Fact]
@@ -113,6 +138,7 @@ namespace Tests
 			// an LED that shows no event writes nothing
 			ClickLED("p3WakeupEventLED");
 			Assert.Equal(0x20, device.ReadAddress(3));
+			FailsAndDisconnects(() => ClickLED("p2WakeupEventLED"));
 		}
 
 		[Fact]
@@ -121,6 +147,7 @@ namespace Tests
 			Open();
 			Ui.Click(W<Button>("p3WakeupButton"));
 			Assert.Equal(0x40, device.ReadAddress(13));
+			FailsAndDisconnects(() => Ui.Click(W<Button>("p3WakeupButton")));
 		}
 
 		[Fact]
@@ -133,6 +160,7 @@ namespace Tests
 			Ui.Pump(200);
 			Assert.Equal(0, device.ReadAddress(13));
 			Assert.False(W<CheckBox>("p4AltCQCheck").Checked);
+			FailsAndDisconnects(() => Ui.Click(W<Button>("spiResetButton")));
 		}
 
 		[Fact]
@@ -169,6 +197,11 @@ namespace Tests
 			Ui.Click(W<Button>("connectButton"));
 			Assert.Equal("Connect", W<Button>("connectButton").Text);
 			Assert.False(reg13.Enabled);
+
+			Ui.Click(W<Button>("connectButton"));
+			Assert.True(reg13.Enabled);
+			Ui.Click(Ui.Bit(reg13, 3));
+			FailsAndDisconnects(() => Ui.Click(Ui.Get<Button>(map, "writeButton")));
 		}
 
 		[Fact]

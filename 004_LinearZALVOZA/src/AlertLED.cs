@@ -19,8 +19,7 @@ namespace Linear.ZALVOZA
             states.Add(AlertState.Inactive, this.AddColorValue(Color.Gray));
             states.Add(AlertState.Active, this.AddColorValue(Color.DodgerBlue));
             states.Add(AlertState.EventOK, this.AddColorValue(Color.Chartreuse));
-            // Warning and fault both show red and cannot be told apart by colour.
-            states.Add(AlertState.EventWarning, this.AddColorValue(Color.Red));
+            states.Add(AlertState.EventWarning, this.AddColorValue(Color.Orange));
             states.Add(AlertState.EventFault, this.AddColorValue(Color.Red));
         }
 

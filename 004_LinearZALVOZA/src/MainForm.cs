@@ -610,7 +610,8 @@ namespace Linear.ZALVOZA
             // The reread shows what the device accepted, which may differ from what was written.
             readAndSetAllValues();
             regMap.discardButton.PerformClick();
-            timer.Enabled = true;
+            // Polling resumes only if the write and reread kept the connection.
+            timer.Enabled = connected;
 
         }
 
@@ -640,7 +641,7 @@ namespace Linear.ZALVOZA
 
             setRegFromVal(l);
             writeDirtyRegs();
-            timer.Enabled = true;
+            timer.Enabled = connected;
         }
 
         /// <summary>
@@ -653,7 +654,7 @@ namespace Linear.ZALVOZA
         }
         private void combo_DropDownClosed(object sender, EventArgs e)
         {
-            timer.Enabled = true;
+            timer.Enabled = connected;
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
@@ -826,12 +827,9 @@ namespace Linear.ZALVOZA
                 Control c = widgets[i];
                 TagData td = (TagData)c.Tag;
                 StringBuilder tt = new StringBuilder(RegAndBit(td.Reg, td.Bit, td.NBits));
-                // Only register 1 widgets get descriptive text, looked up at reg * 8 + bit. For
-                // example, reg 1, bit 3 reads entry 11.
-                if (td.Reg == 1)
-                {
-                    tt.Append(": " + ToolTipStrs[(td.Reg * 8) + td.Bit]);
-                }
+                // The descriptive text is looked up at reg * 8 + bit. For example, reg 1, bit 3
+                // reads entry 11.
+                tt.Append(": " + ToolTipStrs[(td.Reg * 8) + td.Bit]);
                 string tts = tt.ToString();
                 toolTip.SetToolTip(c, tts);
                 if (c is AlertLED)
@@ -868,8 +866,15 @@ namespace Linear.ZALVOZA
         {
             // Polling is paused so no read runs during the reset.
             timer.Enabled = false;
-            device.SendReset();
-            timer.Enabled = true;
+            try
+            {
+                device.SendReset();
+            }
+            catch (HardwareException)
+            {
+                lostConnection();
+            }
+            timer.Enabled = connected;
         }
 
         private void timer_Tick(object sender, EventArgs e)
@@ -894,7 +899,7 @@ namespace Linear.ZALVOZA
             data[reg] = data[reg].SetBit(bit, true);
             dirtyBits[reg] = true;
             writeDirtyRegs();
-            timer.Enabled = true;
+            timer.Enabled = connected;
         }
 
         /// <summary>
@@ -911,7 +916,8 @@ namespace Linear.ZALVOZA
             setRegFromVal(sender as Control);
             writeDirtyRegs();
 
-            timer.Enabled = true;
+            // A failed write has disconnected, and polling stays stopped.
+            timer.Enabled = connected;
 
         }
 
