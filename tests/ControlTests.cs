@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// The control libraries (001, 002), with the controls placed on a form.
+	/// The control libraries, with the controls placed on a form.
 	/// </summary>
 	public class ControlTests
 	{

@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// LibUFT (003) through the D2XX stand-in and its DC590.
+	/// LibUFT through the D2XX stand-in and its DC590.
 	/// </summary>
 	public class LibUftTests : IDisposable
 	{

@@ -11,7 +11,7 @@ using Device = Linear.ZALVOZA.ZALVOZA;
 namespace Tests
 {
 	/// <summary>
-	/// ZALVOZA (004): MainForm shown as Program shows it, driven through its controls, with the
+	/// ZALVOZA: MainForm shown as Program shows it, driven through its controls, with the
 	/// DC590 stand-in behind it.
 	/// </summary>
 	public class ZalvozaTests : IDisposable
