@@ -137,9 +137,8 @@ namespace Linear.BitSetControl {
       if (internalChange) {
         return;
       }
-      object s = b.Tag;
       // Bit index comes from the designer Tag string, such as "2", giving mask 4.
-      int bit = int.Parse((string)s);
+      int bit = int.Parse((string)b.Tag);
       byte mask = (byte)(1 << bit);
       byte newVal = (byte)this.decUpdown.Value;
       if (b.Checked) {

@@ -605,8 +605,7 @@ namespace Linear.BitSetControl
 			if (internalChange)
 				return;
 
-			Object t = check.Tag;
-			int tag = Int32.Parse((string)t );
+			int tag = Int32.Parse((string)check.Tag);
 			byte bit = (byte)(1 << tag);
 			byte currval = (byte)decUpdown.Value;
 			if (check.Checked)
@@ -662,8 +661,8 @@ namespace Linear.BitSetControl
 		{
 			internalChange = true;
 			// convert the value to hex if changed
-			byte val = (byte)Math.Min(255.0M, Math.Max(0M, (decUpdown.Value)));
-			hexText.Text = ((byte)val).ToString("X2");
+			byte val = (byte)Math.Min(255.0M, Math.Max(0M, decUpdown.Value));
+			hexText.Text = val.ToString("X2");
 
 			// down through bits, keep order
 			for (int i=0; i<checkboxes.Length; i++)
