@@ -116,7 +116,7 @@ namespace Linear.LEDControl
             b *= 255.0d;
 
             // convert the RGB values to a color object to return
-            return Color.FromArgb(a, (int) (byte) Math.Round(r), (int) (byte) Math.Round(g), (int) (byte) Math.Round(b));
+            return Color.FromArgb(a, (byte) Math.Round(r), (byte) Math.Round(g), (byte) Math.Round(b));
         }
         #endregion
     }

@@ -42,12 +42,7 @@ namespace Linear.LEDControl
 
         protected override Color getGradientColor(bool isEnabled)
         {
-            if (!isEnabled)
-            {
-                return Color.White;
-            }
-
-            return this.val ? Color.White : Color.White;
+            return Color.White;
         }
 
         public bool Value
