@@ -249,13 +249,11 @@ namespace LibUFT
 		/// </summary>
 		public int Read(byte[] data)
 		{
-			uint n;
 			uint numberToRead = (uint)data.Length;
 			uint returned = 0;
 			int status = FT_Read(handle,data,numberToRead,ref returned);
 			if (status != 0) { throw new HardwareException("IO error occurred during read"); }
-			n = returned;
-			return (int) n;
+			return (int) returned;
 		}
 		
 		/// <summary>
@@ -263,13 +261,11 @@ namespace LibUFT
 		/// </summary>
 		public int Write(byte[] data)
 		{
-			uint n;
 			uint numberToWrite = (uint)data.Length;
 			uint written = 0;
 			int status = FT_Write(handle,data,numberToWrite,ref written);
 			if (status != 0) { throw new HardwareException("IO error occurred during write"); }
-			n = written;
-			return (int) n;
+			return (int) written;
 		}
 		
 		/// <summary>
@@ -397,8 +393,8 @@ namespace LibUFT
 			int status = FT_SetTimeouts(handle,50,50);
 			if (status != 0) { throw new HardwareException("Error setting timeouts during flush"); }
 			uint n=0;
-			byte[] byff = {(byte)'Z'};
-			status = FT_Write(handle,byff,1,ref n);
+			byte[] cmd = {(byte)'Z'};
+			status = FT_Write(handle,cmd,1,ref n);
 			if (status != 0) { throw new HardwareException("Error writing 'Z' during flush"); }
 			byte[] buff = new byte[54];
 			// Writing 'Z' makes the controller return to a known state. Chunks of 50 bytes are
@@ -437,8 +433,7 @@ namespace LibUFT
 			byte[] responseBuffer = new byte[MAXID]; 
 			
 			// open an FTDI device with the specified serial number (required if more than one FTDI device is used)
-			Ftdi ftdi;
-			ftdi = Open(serialNum,50,50);
+			Ftdi ftdi = Open(serialNum,50,50);
 			if (ftdi == null) { return null; }
 			
 			// build up the message that will be sent to the FTDI device (to request the ID string)
@@ -486,22 +481,22 @@ namespace LibUFT
 			IntPtr h = ftdi.handle;
 			// A 300 ms read timeout gives the controller time to answer ^P during the reset.
 			FT_SetTimeouts(h,300,50);
-			byte[] byff;
+			byte[] buff;
 			uint n=0;
-			// build byff to be 8 bytes of 0x80 = Sync1, for the two cases then try to get back to SPI mode
+			// build buff to be 8 bytes of 0x80 = Sync1, for the two cases then try to get back to SPI mode
 			for (int i=0; i<3; ++i) {
 				// The first pass sends one 8-byte burst of 0x80. Each later pass sends 33 bursts,
 				// which is 264 bytes.
 				int j = (i==0)? 1 : 33; // 1 time for i==0, else 33 times
 				for (int k=0; k<j; ++k) {
-					byff = new byte[] {0x80,0x80,0x80,0x80,0x80,0x80,0x80,0x80};
-					FT_Write(h,byff,8,ref n);
+					buff = new byte[] {0x80,0x80,0x80,0x80,0x80,0x80,0x80,0x80};
+					FT_Write(h,buff,8,ref n);
 				}
 				// Data left over from the sync bursts is discarded, so that only the reply to ^P
 				// is read.
 				FT_Purge(h,FT_PURGE_RX|FT_PURGE_TX);
-				byff = new byte[] {0x81}; // byff = ^P
-				FT_Write(h,byff,1,ref n); // write ^P
+				buff = new byte[] {0x81}; // buff = ^P
+				FT_Write(h,buff,1,ref n); // write ^P
 				Thread.Sleep(300);
 				uint q = 0;
 				FT_GetStatus(h,ref q,ref n,ref n);
@@ -512,10 +507,10 @@ namespace LibUFT
 					Thread.Sleep(100);
 					FT_GetStatus(h,ref q,ref n,ref n);
 				}
-				byff = new byte[6];
-				byff[0] = 0;
-				FT_Read(h,byff,6,ref n);
-				string response = Encoding.ASCII.GetString(byff);
+				buff = new byte[6];
+				buff[0] = 0;
+				FT_Read(h,buff,6,ref n);
+				string response = Encoding.ASCII.GetString(buff);
 				// Success requires exactly the six bytes "hello\n". A partial read leaves zero
 				// bytes in the buffer, so the comparison fails.
 				if (response == "hello\n") {
