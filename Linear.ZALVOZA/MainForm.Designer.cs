@@ -62,7 +62,7 @@ namespace Linear.ZALVOZA
             this.p2OcToEventLED = new AlertLED();
             this.p1OcToEventLED = new AlertLED();
             this.portsPage = new System.Windows.Forms.TabPage();
-            this.port4EnableLPowerCheck = new System.Windows.Forms.GroupBox();
+            this.port4GroupBox = new System.Windows.Forms.GroupBox();
             this.p4AltCQCheck = new System.Windows.Forms.CheckBox();
             this.p4SIOModeCheck = new System.Windows.Forms.CheckBox();
             this.p4EnableLPowerCheck = new System.Windows.Forms.CheckBox();
@@ -161,7 +161,7 @@ namespace Linear.ZALVOZA
             this.groupBox4.SuspendLayout();
             this.groupBox6.SuspendLayout();
             this.portsPage.SuspendLayout();
-            this.port4EnableLPowerCheck.SuspendLayout();
+            this.port4GroupBox.SuspendLayout();
             this.groupBox9.SuspendLayout();
             this.groupBox10.SuspendLayout();
             this.groupBox8.SuspendLayout();
@@ -774,7 +774,7 @@ namespace Linear.ZALVOZA
             // portsPage
             // 
             this.portsPage.BackColor = System.Drawing.SystemColors.Window;
-            this.portsPage.Controls.Add(this.port4EnableLPowerCheck);
+            this.portsPage.Controls.Add(this.port4GroupBox);
             this.portsPage.Controls.Add(this.groupBox9);
             this.portsPage.Controls.Add(this.groupBox10);
             this.portsPage.Controls.Add(this.groupBox8);
@@ -785,26 +785,26 @@ namespace Linear.ZALVOZA
             this.portsPage.TabIndex = 1;
             this.portsPage.Text = "Ports";
             // 
-            // port4EnableLPowerCheck
+            // port4GroupBox
             // 
-            this.port4EnableLPowerCheck.Controls.Add(this.p4AltCQCheck);
-            this.port4EnableLPowerCheck.Controls.Add(this.p4SIOModeCheck);
-            this.port4EnableLPowerCheck.Controls.Add(this.p4EnableLPowerCheck);
-            this.port4EnableLPowerCheck.Controls.Add(this.p4WakeupButton);
-            this.port4EnableLPowerCheck.Controls.Add(this.p4CqSenseStatusLED);
-            this.port4EnableLPowerCheck.Controls.Add(this.p4PowerGoodStatusLED);
-            this.port4EnableLPowerCheck.Controls.Add(this.label44);
-            this.port4EnableLPowerCheck.Controls.Add(this.p4SinkCurrentCombo);
-            this.port4EnableLPowerCheck.Controls.Add(this.label45);
-            this.port4EnableLPowerCheck.Controls.Add(this.p4NsfCombo);
-            this.port4EnableLPowerCheck.Controls.Add(this.label46);
-            this.port4EnableLPowerCheck.Controls.Add(this.p4CommCombo);
-            this.port4EnableLPowerCheck.Location = new System.Drawing.Point(316, 187);
-            this.port4EnableLPowerCheck.Name = "port4EnableLPowerCheck";
-            this.port4EnableLPowerCheck.Size = new System.Drawing.Size(292, 175);
-            this.port4EnableLPowerCheck.TabIndex = 0;
-            this.port4EnableLPowerCheck.TabStop = false;
-            this.port4EnableLPowerCheck.Text = "Port 4";
+            this.port4GroupBox.Controls.Add(this.p4AltCQCheck);
+            this.port4GroupBox.Controls.Add(this.p4SIOModeCheck);
+            this.port4GroupBox.Controls.Add(this.p4EnableLPowerCheck);
+            this.port4GroupBox.Controls.Add(this.p4WakeupButton);
+            this.port4GroupBox.Controls.Add(this.p4CqSenseStatusLED);
+            this.port4GroupBox.Controls.Add(this.p4PowerGoodStatusLED);
+            this.port4GroupBox.Controls.Add(this.label44);
+            this.port4GroupBox.Controls.Add(this.p4SinkCurrentCombo);
+            this.port4GroupBox.Controls.Add(this.label45);
+            this.port4GroupBox.Controls.Add(this.p4NsfCombo);
+            this.port4GroupBox.Controls.Add(this.label46);
+            this.port4GroupBox.Controls.Add(this.p4CommCombo);
+            this.port4GroupBox.Location = new System.Drawing.Point(316, 187);
+            this.port4GroupBox.Name = "port4GroupBox";
+            this.port4GroupBox.Size = new System.Drawing.Size(292, 175);
+            this.port4GroupBox.TabIndex = 0;
+            this.port4GroupBox.TabStop = false;
+            this.port4GroupBox.Text = "Port 4";
             // 
             // p4AltCQCheck
             // 
@@ -1959,8 +1959,8 @@ namespace Linear.ZALVOZA
             this.groupBox4.ResumeLayout(false);
             this.groupBox6.ResumeLayout(false);
             this.portsPage.ResumeLayout(false);
-            this.port4EnableLPowerCheck.ResumeLayout(false);
-            this.port4EnableLPowerCheck.PerformLayout();
+            this.port4GroupBox.ResumeLayout(false);
+            this.port4GroupBox.PerformLayout();
             this.groupBox9.ResumeLayout(false);
             this.groupBox9.PerformLayout();
             this.groupBox10.ResumeLayout(false);
@@ -2022,7 +2022,7 @@ namespace Linear.ZALVOZA
         private AlertLED p3WakeupEventLED;
         private AlertLED p2WakeupEventLED;
         private AlertLED p1WakeupEventLED;
-        private System.Windows.Forms.GroupBox port4EnableLPowerCheck;
+        private System.Windows.Forms.GroupBox port4GroupBox;
         private System.Windows.Forms.CheckBox p4AltCQCheck;
         private System.Windows.Forms.CheckBox p4SIOModeCheck;
         private System.Windows.Forms.CheckBox p4EnableLPowerCheck;

@@ -446,9 +446,9 @@ namespace Linear.ZALVOZA
         private void setRegFromVal(Control widget)
         {
             TagData td = (TagData)widget.Tag;
-            int Reg = td.Reg;
-            int Bit = td.Bit;
-            byte oldData = data[Reg];
+            int reg = td.Reg;
+            int bit = td.Bit;
+            byte oldData = data[reg];
             byte newData = oldData;
 
             if (widget is AlertLED)
@@ -456,23 +456,23 @@ namespace Linear.ZALVOZA
                 AlertLED l = widget as AlertLED;
                 // For an event LED this is 1 only while it shows its OnState. alert_Click first
                 // sets the LED to Active, so this writes 0 to the event bit.
-                newData = newData.SetBit(Bit, l.State == td.OnState);
+                newData = newData.SetBit(bit, l.State == td.OnState);
             }
             else if (widget is CheckBox)
             {
                 CheckBox c = widget as CheckBox;
-                newData = newData.SetBit(Bit, c.Checked);
+                newData = newData.SetBit(bit, c.Checked);
             }
             else if (widget is ComboBox)
             {
                 ComboBox c = widget as ComboBox;
                 // Set field
-                int Fmask = (1 << td.NBits) - 1;
-                Fmask <<= Bit;
-                newData = (byte)(newData & ~Fmask);
+                int fieldMask = (1 << td.NBits) - 1;
+                fieldMask <<= bit;
+                newData = (byte)(newData & ~fieldMask);
                 // SelectedIndex must fit in NBits bits. A -1 (no selection) shifted left would set
                 // every bit above Bit.
-                newData = (byte)(newData | (c.SelectedIndex << Bit));
+                newData = (byte)(newData | (c.SelectedIndex << bit));
             }
             else
             {
@@ -480,8 +480,8 @@ namespace Linear.ZALVOZA
             }
             if (oldData != newData)
             {
-                data[Reg] = newData;
-                dirtyBits[Reg] = true;
+                data[reg] = newData;
+                dirtyBits[reg] = true;
             }
         }
 
@@ -490,9 +490,9 @@ namespace Linear.ZALVOZA
         private void setValFromReg(Control widget)
         {
             TagData td = (TagData)widget.Tag;
-            int Reg = td.Reg;
-            int Bit = td.Bit;
-            byte regVal = data[Reg];
+            int reg = td.Reg;
+            int bit = td.Bit;
+            byte regVal = data[reg];
 
             if (widget is AlertLED)
             {
@@ -504,7 +504,7 @@ namespace Linear.ZALVOZA
                 // register 14. The same Bit therefore selects the matching enable.
                 if (pgStatusLED.Contains(l))
                 {
-                    disableMe = !(data[14].GetBit(Bit));
+                    disableMe = !data[14].GetBit(bit);
                 }
                 // An event whose enable bit in register 1 is clear is shown greyed and Inactive,
                 // whatever its event bit says.
@@ -517,7 +517,7 @@ namespace Linear.ZALVOZA
                 {
                     l.Enabled = true;
                     // A 1 shows the LED's OnState. A 0 shows Active, meaning enabled but no event.
-                    l.State = regVal.GetBit(Bit) ? td.OnState : AlertLED.AlertState.Active;
+                    l.State = regVal.GetBit(bit) ? td.OnState : AlertLED.AlertState.Active;
                 }
                 isInternalChange = false;
             }
@@ -525,14 +525,14 @@ namespace Linear.ZALVOZA
             {
                 CheckBox c = widget as CheckBox;
                 isInternalChange = true;
-                c.Checked = regVal.GetBit(Bit);
+                c.Checked = regVal.GetBit(bit);
                 isInternalChange = false;
             }
             else if (widget is ComboBox)
             {
                 ComboBox c = widget as ComboBox;
                 // Put field value in the combo box.
-                int index = ((regVal >> Bit) & ((1 << td.NBits) - 1));
+                int index = (regVal >> bit) & ((1 << td.NBits) - 1);
                 // A field value with no matching item is treated as a failed read. For instance,
                 // ocTimerCombo has 15 items, so the field value 15 disconnects.
                 if (index >= c.Items.Count) lostConnection();
@@ -540,7 +540,7 @@ namespace Linear.ZALVOZA
                 {
                     // Found second update after failure to communicate seems to have the wrong value, so check first.
                     isInternalChange = true;
-                    c.SelectedIndex = (regVal >> Bit) & ((1 << td.NBits) - 1);
+                    c.SelectedIndex = index;
                     isInternalChange = false;
 
                 }
@@ -559,9 +559,9 @@ namespace Linear.ZALVOZA
         {
             if (!getIsConnected()) return;
             // Number of dirty registers, which sizes the address and data arrays. It may be zero.
-            int LengthOfArrays = dirtyBits.Sum(d => { return (d) ? 1 : 0; });
-            byte[] wdata = new byte[LengthOfArrays];
-            int[] waddr = new int[LengthOfArrays];
+            int lengthOfArrays = dirtyBits.Count(d => d);
+            byte[] wdata = new byte[lengthOfArrays];
+            int[] waddr = new int[lengthOfArrays];
             int iW = 0;
             for (int i = 0; i < NRegs; i++)
             {
@@ -603,7 +603,7 @@ namespace Linear.ZALVOZA
                 if (regMap.BitsetControls[i].Value != data[i])
                 {
                     dirtyBits[i] = true;
-                    data[i] = (byte)(regMap.BitsetControls[i].Value);
+                    data[i] = regMap.BitsetControls[i].Value;
                 }
             }
             writeDirtyRegs();

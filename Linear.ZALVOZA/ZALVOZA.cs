@@ -176,7 +176,7 @@ namespace Linear.ZALVOZA
         public byte[] ReadAllAddresses()
         {
             // The first 16 addresses can be read.
-            byte[] addresses = new byte[16];
+            byte[] addresses = new byte[MainForm.NRegs];
             for (int i = 0; i < addresses.Length; i++)
             {
                 addresses[i] = ReadAddress(i);
@@ -200,7 +200,7 @@ namespace Linear.ZALVOZA
             if (recString.Length != 4)
                 throw new HardwareException(string.Format("Read Address {0}, expected to receive 4 bytes, received only {1} bytes", address, recString.Length));
             int iValue;
-            bool success = int.TryParse(recString, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out iValue);
+            bool success = int.TryParse(recString, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out iValue);
             if (success)
                 return (byte)(iValue & 0xff); // we'll just toss the address here since we are reading one address
             // An unparseable reply raises ApplicationException rather than HardwareException, so
